@@ -14,21 +14,21 @@ public partial class dataDel : System.Web.UI.Page
     {
         if (Request["action"] != "changeday")
             return;
-        string table, n;
+        string table, suffix;
         int rightid;
         switch (Request["module"])
         {
-            case "partner": table = "partner"; n = ""; rightid = 6531; break;
-            case "bill": table = "bill"; n = "1"; rightid = 6532; break;
-            case "incoming": table = "incoming"; n = "3"; rightid = 6533; break;
+            case "partner": table = "partner"; suffix = ""; rightid = 6531; break;
+            case "bill": table = "bill"; suffix = "1"; rightid = 6532; break;
+            case "incoming": table = "incoming"; suffix = "3"; rightid = 6533; break;
             default: return;
         }
         if (!checkright(rightid))
             return;
-        styear = Request.Form["styear" + n];
-        stmonth = Request.Form["stmonth" + n];
-        etyear = Request.Form["etyear" + n];
-        etmonth = Request.Form["etmonth" + n];
+        styear = Request.Form["styear" + suffix];
+        stmonth = Request.Form["stmonth" + suffix];
+        etyear = Request.Form["etyear" + suffix];
+        etmonth = Request.Form["etmonth" + suffix];
         DateTime stday = new DateTime(int.Parse(styear), int.Parse(stmonth), 1);
         DateTime etday = new DateTime(int.Parse(etyear), int.Parse(etmonth), 1).AddMonths(1);
         using (SqliteConnection conn = open())
